@@ -68,6 +68,7 @@ public class ListenerTests
     static IntPtr New(string jniClass, string text, params string[] interfaces) => JavaVm.NewObject(jniClass, text, interfaces);
     static T Wrap<T>(IntPtr handle) where T : class, IJavaObject => Java.Lang.Object.GetObject<T>(handle, JniHandleOwnership.DoNotTransfer);
 
+    // The base four go through IUnityAdsListener's connectors, for a plain listener as for this extended one.
     [Fact]
     public void ExtendedListenerGetsTheFourAdEvents()
     {

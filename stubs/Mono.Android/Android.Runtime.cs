@@ -28,7 +28,7 @@ namespace Android.Runtime {
 		internal long value;
 		public JValue (int value) { this.value = value; }
 		public JValue (IntPtr value) { this.value = (long) value; }
-		public JValue (IJavaObject value) : this (value == null ? IntPtr.Zero : value.Handle) {}
+		public JValue (IJavaObject value) : this (value?.Handle ?? IntPtr.Zero) {}
 	}
 
 	public static class JNINativeWrapper {
