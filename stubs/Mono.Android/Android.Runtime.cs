@@ -95,8 +95,12 @@ namespace Android.Runtime {
 		{
 			IntPtr id = JNIEnv.GetMethodID (JNIEnv.GetObjectClass (target.Handle), name, signature);
 			JValue [] values = args.Select (a => a is int i ? new JValue (i) : new JValue (New (a))).ToArray ();
-			fixed (JValue* parms = values)
-				return Invoke (target.Handle, id, parms);
+			fixed (JValue* parms = values) {
+				if (signature.EndsWith (")I"))
+					return JNIEnv.CallIntMethod (target.Handle, id, parms);
+				JNIEnv.CallVoidMethod (target.Handle, id, parms);
+			}
+			return null;
 		}
 
 		internal static IntPtr Add (object entry)
